@@ -478,6 +478,7 @@ namespace DoubleDare
                     dareButton.Visible = false;
 
                     physicalChallengeTimerButton.Enabled = true;
+                    physicalChallengeTimerButton.Text = "Start Timer";
                     correctButton.Text = "Complete";
                     incorrectButton.Text = "Incomplete";
 

@@ -230,6 +230,7 @@ namespace DoubleDare.Tests
                 Dare(form, 3);
                 Assert.Equal("1:00.0", Text(form, "physicalChallengeTimerLabel"));
                 Assert.True(Shown(form, "physicalChallengeTimerButton"));
+                Assert.Equal("Start Timer", Text(form, "physicalChallengeTimerButton"));
                 Press(form, "incorrectButton");
                 Assert.Equal("200", Text(form, "rightScoreLabel"));
             }
