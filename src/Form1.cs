@@ -325,7 +325,8 @@ namespace DoubleDare
                 rightTeamAdd50Button.Visible = true;
                 rightTeamSub50Button.Visible = true;
 
-                dareButton.Visible   = true;
+                // At level 3 a challenge or an early end is under way, so the dare button stays hidden.
+                dareButton.Visible   = dareLevel < 3;
                 correctButton.Visible = true;
                 incorrectButton.Visible = true;
 
@@ -469,6 +470,10 @@ namespace DoubleDare
                     // end-of-game path, including the winner message.
                     tenths = 1;
                     UpdateGameTimer();
+                    // A paused clock resumes from the spinners, so they must hold the new time.
+                    adjustMinControl.Value = minutes;
+                    adjustSecControl.Value = seconds;
+                    dareButton.Visible = false;
                 }
                 else
                 {
@@ -624,10 +629,12 @@ namespace DoubleDare
         private void leftToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Jumps the clock to one minute left. The label catches up on the next tick, and only
-            // while the clock is running.
+            // while the clock is running; a paused clock resumes from the spinners set here.
             minutes = 1;
             seconds = 0;
             tenths = 0;
+            adjustMinControl.Value = minutes;
+            adjustSecControl.Value = seconds;
         }
 
         private void leftTeamSub50Button_Click(object sender, EventArgs e)

@@ -216,6 +216,7 @@ namespace DoubleDare.Tests
                 Assert.False(Running(form, "physicalChallengeTimer"));
                 Press(form, "timerStartButton");
                 Assert.True(Running(form, "physicalChallengeTimer"));
+                Assert.False(Shown(form, "dareButton"));
 
                 Tick(form, "physicalChallengeTimer_Tick", 599);
                 Assert.Equal("0:00.0", Text(form, "physicalChallengeTimerLabel"));
@@ -253,21 +254,30 @@ namespace DoubleDare.Tests
             }
         }
 
-        [Fact]
-        public void OneMinuteLeftThenEndGameEarly()
+        // paused: both are used while the game clock is paused, and it is resumed after each.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void OneMinuteLeftThenEndGameEarly(bool paused)
         {
             using (var form = NewForm())
             {
                 StartGame(form);
                 var oneMinuteLeft = Menu(form, "1:00 Left");
                 Assert.True(oneMinuteLeft.Visible);
+                if (paused) Press(form, "timerStartButton");
                 oneMinuteLeft.PerformClick();
+                if (paused) Press(form, "timerStartButton");
                 Tick(form, "gameTimer_Tick");
                 Assert.Equal("0:59.9", Text(form, "timerLabel"));
 
                 Dare(form, 2);
                 Assert.Equal("End Game Early", Text(form, "dareButton"));
+                if (paused) Press(form, "timerStartButton");
                 Press(form, "dareButton");
+                Assert.False(Shown(form, "dareButton"));
+                if (paused) Press(form, "timerStartButton");
+                Assert.False(Shown(form, "dareButton"));
                 Assert.True(Running(form, "gameTimer"));
                 Tick(form, "gameTimer_Tick");
                 Assert.Equal("0:00.0", Text(form, "timerLabel"));
