@@ -92,6 +92,8 @@ namespace DoubleDare
             dareButton.Visible = false;
             correctButton.Visible = false;
             incorrectButton.Visible = false;
+            correctButton.Text = "Correct";
+            incorrectButton.Text = "Incorrect";
 
             // Cheat button it not visible
             leftToolStripMenuItem.Visible = false;
@@ -330,9 +332,9 @@ namespace DoubleDare
                 correctButton.Visible = true;
                 incorrectButton.Visible = true;
 
-                // The challenge clock resumes only while a challenge is on screen; its button is
-                // visible only then.
-                if (physicalChallengeTimerButton.Visible)
+                // The challenge clock resumes only while a challenge is on screen (its button is
+                // visible only then) and its clock was running when the game clock was paused.
+                if (physicalChallengeTimerButton.Visible && physicalChallengeTimerButton.Text == "Stop Timer")
                     physicalChallengeTimer.Start();
 
                 timerStartButton.Text = "Stop Timer";
