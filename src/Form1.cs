@@ -143,7 +143,7 @@ namespace DoubleDare
         // Updates the main game timer.
         private void UpdateGameTimer()
         {
-            string goofy = minutes.ToString() + ":";
+            string timerText = minutes.ToString() + ":";
 
             if (minutes == 0)
             {
@@ -156,7 +156,7 @@ namespace DoubleDare
             // per second.
             if (seconds < 10)
             {
-                goofy += "0";
+                timerText += "0";
 
                 if (tenths > 6 || tenths == 0)
                 {
@@ -172,9 +172,9 @@ namespace DoubleDare
                 }
             }
 
-            goofy += seconds.ToString() + "." + tenths.ToString();
+            timerText += seconds.ToString() + "." + tenths.ToString();
 
-            timerLabel.Text = goofy;
+            timerLabel.Text = timerText;
 
             // Reaching zero stops the clock, shows the result and clears control. It also hides
             // every play button, so only Reset Game can continue.
@@ -207,11 +207,11 @@ namespace DoubleDare
         // or an end game early challenge.
         private void UpdatePhysicalChallengeTimer()
         {
-            string goofy = pcMinutes.ToString() + ":";
+            string timerText = pcMinutes.ToString() + ":";
 
             if (pcSeconds < 10)
             {
-                goofy += "0";
+                timerText += "0";
 
                 if (pcMinutes == 0)
                 {
@@ -234,9 +234,9 @@ namespace DoubleDare
                 }
             }
 
-            goofy += pcSeconds.ToString() + "." + pcTenths.ToString();
+            timerText += pcSeconds.ToString() + "." + pcTenths.ToString();
 
-            physicalChallengeTimerLabel.Text = goofy;
+            physicalChallengeTimerLabel.Text = timerText;
 
             if (pcMinutes == 0 && pcSeconds == 0 && pcTenths == 0)
             {
