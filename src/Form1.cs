@@ -43,8 +43,8 @@ namespace DoubleDare
             // Reset Timer
 
             
-            adjustMinControl.Value = (decimal)defaultMinutes;
-            adjustSecControl.Value = (decimal)defaultSeconds;
+            adjustMinControl.Value = defaultMinutes;
+            adjustSecControl.Value = defaultSeconds;
             minutes = defaultMinutes;
             seconds = defaultSeconds;
             
