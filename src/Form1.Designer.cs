@@ -57,7 +57,7 @@ namespace DoubleDare
             this.rightTeamAdd50Button = new System.Windows.Forms.Button();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.resetGameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.leftToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.oneMinuteLeftToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.reverseTipLabel = new System.Windows.Forms.Label();
             this.adjustMinControl = new System.Windows.Forms.NumericUpDown();
             this.adjustSecControl = new System.Windows.Forms.NumericUpDown();
@@ -379,7 +379,7 @@ namespace DoubleDare
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.resetGameToolStripMenuItem,
-            this.leftToolStripMenuItem});
+            this.oneMinuteLeftToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(902, 24);
@@ -393,12 +393,12 @@ namespace DoubleDare
             this.resetGameToolStripMenuItem.Text = "Reset Game";
             this.resetGameToolStripMenuItem.Click += new System.EventHandler(this.resetGameToolStripMenuItem_Click);
             // 
-            // leftToolStripMenuItem
+            // oneMinuteLeftToolStripMenuItem
             // 
-            this.leftToolStripMenuItem.Name = "leftToolStripMenuItem";
-            this.leftToolStripMenuItem.Size = new System.Drawing.Size(63, 20);
-            this.leftToolStripMenuItem.Text = "1:00 Left";
-            this.leftToolStripMenuItem.Click += new System.EventHandler(this.leftToolStripMenuItem_Click);
+            this.oneMinuteLeftToolStripMenuItem.Name = "oneMinuteLeftToolStripMenuItem";
+            this.oneMinuteLeftToolStripMenuItem.Size = new System.Drawing.Size(63, 20);
+            this.oneMinuteLeftToolStripMenuItem.Text = "1:00 Left";
+            this.oneMinuteLeftToolStripMenuItem.Click += new System.EventHandler(this.oneMinuteLeftToolStripMenuItem_Click);
             // 
             // reverseTipLabel
             // 
@@ -565,7 +565,7 @@ namespace DoubleDare
         private System.Windows.Forms.Button rightTeamAdd50Button;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem resetGameToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem leftToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem oneMinuteLeftToolStripMenuItem;
         private System.Windows.Forms.Label reverseTipLabel;
         private System.Windows.Forms.NumericUpDown adjustMinControl;
         private System.Windows.Forms.NumericUpDown adjustSecControl;

@@ -96,7 +96,7 @@ namespace DoubleDare
             incorrectButton.Text = "Incorrect";
 
             // Cheat button it not visible
-            leftToolStripMenuItem.Visible = false;
+            oneMinuteLeftToolStripMenuItem.Visible = false;
 
             // Timer colors
             timerLabel.BackColor = System.Drawing.Color.White;
@@ -197,7 +197,7 @@ namespace DoubleDare
                 dareButton.Visible = false;
                 correctButton.Visible = false;
                 incorrectButton.Visible = false;
-                leftToolStripMenuItem.Visible = false;            
+                oneMinuteLeftToolStripMenuItem.Visible = false;            
             }
             
         }
@@ -338,7 +338,7 @@ namespace DoubleDare
                     physicalChallengeTimer.Start();
 
                 timerStartButton.Text = "Stop Timer";
-                leftToolStripMenuItem.Visible = true;
+                oneMinuteLeftToolStripMenuItem.Visible = true;
 
             } else {
                 gameTimer.Stop();
@@ -628,7 +628,7 @@ namespace DoubleDare
             }
         }
 
-        private void leftToolStripMenuItem_Click(object sender, EventArgs e)
+        private void oneMinuteLeftToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Jumps the clock to one minute left. The label catches up on the next tick, and only
             // while the clock is running; a paused clock resumes from the spinners set here.
